@@ -13,7 +13,7 @@ public class Player : MonoBehaviour {
 		text.text = score.ToString();
 		
 	}
-	void Update () {
+	void FixedUpdate () {
 		float h = Input.GetAxis("Horizontal");
 		float v = Input.GetAxis("Vertical");
 		float j = Input.GetAxis("Jump");
