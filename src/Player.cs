@@ -16,7 +16,6 @@ public class Player : MonoBehaviour {
 	void FixedUpdate () {
 		float h = Input.GetAxis("Horizontal");
 		float v = Input.GetAxis("Vertical");
-		float j = Input.GetAxis("Jump");
 		// Force grows with score: 5 at zero, 8 after three pickups.
 		rd.AddForce(new Vector3(h,0,v) * (score + 5));
 		
