@@ -44,7 +44,6 @@ public class Player : MonoBehaviour {
 	{
 		// New items land at 0.5 height within four units of the origin.
 		Vector3 vector3 = new Vector3(Random.Range(-4f, 4f),0.5f,Random.Range(-4f,4f));
-		Quaternion quaternion = Quaternion.Euler(45f,45f,45f);
-		Instantiate(Pickup, vector3,quaternion);
+		Instantiate(Pickup, vector3,Quaternion.Euler(45f,45f,45f));
 	}
 }
